@@ -186,6 +186,208 @@ namespace Shell32 {
     }
     
     /// <summary>
+    /// Dual COM interface over a shell folder, with the ten Folder members in type-library slot order.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImportAttribute(), 
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), 
+        System.Runtime.InteropServices.GuidAttribute("BBCBDE60-C3FF-11CE-8350-444553540000"), 
+        System.Reflection.DefaultMemberAttribute("Title")
+    ]
+    public interface Folder {
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(0)
+        ]
+        string Title {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743809)
+        ]
+        object Application {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743810)
+        ]
+        object Parent {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743811)
+        ]
+        Folder ParentFolder {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+            get;
+        }
+        
+        [
+            System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
+            System.Runtime.InteropServices.DispIdAttribute(1610743812)
+        ]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        FolderItems Items();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        FolderItem ParseName([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bName);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+        void NewFolder([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
+        void MoveHere([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+        void CopyHere([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetDetailsOf([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In()] int iColumn);
+    }
+    
+    /// <summary>
+    /// Extends Folder. Its members are redeclared first, as on FolderItem2, then the Folder2 block.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImportAttribute(), 
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), 
+        System.Runtime.InteropServices.GuidAttribute("F0D2D8EF-3890-11D2-BF8B-00C04FB93661"), 
+        System.Reflection.DefaultMemberAttribute("Title")
+    ]
+    public interface Folder2 : Folder {
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(0)
+        ]
+        string Title {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743809)
+        ]
+        object Application {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743810)
+        ]
+        object Parent {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610743811)
+        ]
+        Folder ParentFolder {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+            get;
+        }
+        
+        [
+            System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
+            System.Runtime.InteropServices.DispIdAttribute(1610743812)
+        ]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        FolderItems Items();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        FolderItem ParseName([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bName);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+        void NewFolder([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
+        void MoveHere([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+        void CopyHere([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vOptions);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetDetailsOf([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vItem, [System.Runtime.InteropServices.In()] int iColumn);
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610809344)
+        ]
+        FolderItem Self {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+            get;
+        }
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1610809345)
+        ]
+        int OfflineStatus {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
+            get;
+        }
+        
+        [
+            System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
+            System.Runtime.InteropServices.DispIdAttribute(1610809346)
+        ]
+        void Synchronize();
+        
+        [
+            System.Runtime.InteropServices.DispIdAttribute(1)
+        ]
+        bool HaveToShowWebViewBarricade {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+        }
+        
+        [
+            System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
+            System.Runtime.InteropServices.DispIdAttribute(1610809348)
+        ]
+        void DismissedWebViewBarricade();
+    }
+    
+    /// <summary>
     /// Only the verb members of this item interface are declared. They carry their type-library
     /// DispIds, so late-bound calls reach the right members. DispId 0 (Name) is named as the
     /// default member but is not declared in this interface.
