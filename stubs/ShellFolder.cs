@@ -69,13 +69,12 @@ namespace Shell32.Stubs {
         }
 
         public string GetDetailsOf(object vItem, int iColumn) {
-            var entry = ((ShellFolderItem)vItem).path;
-            var isFolder = Directory.Exists(entry);
+            var item = (ShellFolderItem)vItem;
             switch (iColumn) {
-                case 0: return Path.GetFileName(entry);
-                case 1: return isFolder ? "" : new FileInfo(entry).Length.ToString();
-                case 2: return isFolder ? "Folder" : Path.GetExtension(entry);
-                case 3: return File.GetLastWriteTime(entry).ToString();
+                case 0: return (string)item.ExtendedProperty("Name");
+                case 1: return Convert.ToString(item.ExtendedProperty("Size"));
+                case 2: return Directory.Exists(item.path) ? "Folder" : Path.GetExtension(item.path);
+                case 3: return item.ExtendedProperty("DateModified").ToString();
                 default: return "";
             }
         }
