@@ -1,8 +1,9 @@
 using System;
-using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Shell32.Stubs;
 using Xunit;
 
@@ -88,7 +89,6 @@ namespace Shell32.Tests {
             var item = folder.ParseName("b.txt");
             Assert.Equal(new[] { "Open", "Delete" }, item.Verbs().Cast<FolderItemVerb>().Select(verb => verb.Name));
             item.InvokeVerb("Rename");
-            Assert.Throws<Win32Exception>(() => item.InvokeVerb(Type.Missing));
             item.InvokeVerb("delete");
             folder.ParseName("sub").Verbs().Item("Delete").DoIt();
             Assert.Equal(new[] { "a.log" }, Names(folder.Items()));
@@ -96,6 +96,15 @@ namespace Shell32.Tests {
             var items = (FolderItems3)folder.Items();
             items.InvokeVerbEx("Delete", Type.Missing);
             Assert.Equal(0, folder.Items().Count);
+
+            // Open, the default verb, starts the item as a program with the arguments and returns.
+            var script = Path.Combine(root, "run.sh");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > \"$(dirname \"$0\")/$1\"\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            ((FolderItem2)folder.ParseName("run.sh")).InvokeVerbEx(Type.Missing, "ran");
+            var ran = Path.Combine(root, "ran");
+            for (int wait = 0; wait < 100 && !File.Exists(ran); wait++) Thread.Sleep(100);
+            Assert.True(File.Exists(ran), "Open did not run the item with its arguments");
         }
 
         [Fact]
