@@ -10,7 +10,7 @@ static class Program {
             Console.Error.WriteLine("usage: Example FOLDER [NAME]");
             return 2;
         }
-        var folder = (Folder3)new Shell().NameSpace(args[0]);
+        var folder = new Shell().NameSpace(args[0]);
         if (folder == null) {
             Console.Error.WriteLine("no folder " + args[0]);
             return 1;

@@ -42,7 +42,7 @@ namespace Shell32.Tests {
             Assert.Null(items.Item(3));
             Assert.NotNull(folder.ParseName("b.txt"));
             Assert.Null(folder.ParseName("missing"));
-            var top = (Folder)folder;
+            Folder top = folder;
             while (top.ParentFolder != null) top = top.ParentFolder;
             Assert.Equal(Path.GetPathRoot(root), top.Title);
         }
@@ -50,7 +50,7 @@ namespace Shell32.Tests {
         [Fact]
         public void ChangeContent() {
             folder.NewFolder("made", Type.Missing);
-            var made = (Folder3)new Shell().NameSpace(Path.Combine(root, "made"));
+            var made = new Shell().NameSpace(Path.Combine(root, "made"));
             made.CopyHere(Path.Combine(root, "b.txt"), Type.Missing);
             File.WriteAllText(Path.Combine(root, "sub", "inner"), "x");
             made.CopyHere(folder.ParseName("sub"), Type.Missing);
